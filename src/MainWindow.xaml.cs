@@ -20,7 +20,7 @@ public partial class MainWindow : Window {
   /// supplying it.
   /// </summary>
   private void CheckBox_Checked (object sender, RoutedEventArgs e) {
-    if (this.Series2.IsChecked.GetValueOrDefault () == false && this.Series2.IsChecked.HasValue == true) {
+    if (this.Series2.IsChecked == false) {
       this.radChart.ItemsSource = TradeData.GetWeeklyData ("MSFT");
     }
 
@@ -37,7 +37,7 @@ public partial class MainWindow : Window {
   }
 
   private void CheckBox_Checked_1 (object sender, RoutedEventArgs e) {
-    if (this.Series1.IsChecked.GetValueOrDefault () == false && this.Series1.IsChecked.HasValue == true) {
+    if (this.Series1.IsChecked == false) {
       this.radChart.ItemsSource = TradeData.GetWeeklyData ("MSFT");
     }
 
@@ -57,7 +57,7 @@ public partial class MainWindow : Window {
   /// </summary>
   private void Series1_Unchecked (object sender, RoutedEventArgs e) {
     this.radChart.SeriesMappings.Remove (mapping1);
-    if (this.Series2.IsChecked.GetValueOrDefault () == false && this.Series2.IsChecked.HasValue == true)
+    if (this.Series2.IsChecked == false)
       this.radChart.ItemsSource = "";
     this.radChart.Rebind ();
   }
@@ -67,7 +67,7 @@ public partial class MainWindow : Window {
   /// </summary>
   private void Series2_Unchecked (object sender, RoutedEventArgs e) {
     this.radChart.SeriesMappings.Remove (mapping2);
-    if (this.Series1.IsChecked.GetValueOrDefault () == false && this.Series1.IsChecked.HasValue == true)
+    if (this.Series1.IsChecked == false)
       this.radChart.ItemsSource = "";
     this.radChart.Rebind ();
   }

@@ -23,7 +23,7 @@ public partial class UserControl1 : UserControl {
   /// since otherwise the chart already holds it from Series 2.
   /// </summary>
   private void CheckBox_Checked (object sender, RoutedEventArgs e) {
-    if (this.Series2.IsChecked.GetValueOrDefault () == false && this.Series2.IsChecked.HasValue == true) {
+    if (this.Series2.IsChecked == false) {
       this.radChart.ItemsSource = TradeData.GetWeeklyData ("MSFT");
     }
 
@@ -41,7 +41,7 @@ public partial class UserControl1 : UserControl {
   }
 
   private void CheckBox_Checked_1 (object sender, RoutedEventArgs e) {
-    if (this.Series1.IsChecked.GetValueOrDefault () == false && this.Series1.IsChecked.HasValue == true) {
+    if (this.Series1.IsChecked == false) {
       this.radChart.ItemsSource = TradeData.GetWeeklyData ("MSFT");
     }
 
@@ -61,14 +61,14 @@ public partial class UserControl1 : UserControl {
   /// </summary>
   private void Series1_Unchecked (object sender, RoutedEventArgs e) {
     this.radChart.SeriesMappings.Remove (mapping1);
-    if (this.Series2.IsChecked.GetValueOrDefault () == false && this.Series2.IsChecked.HasValue == true)
+    if (this.Series2.IsChecked == false)
       this.radChart.ItemsSource = "";
     this.radChart.Rebind ();
   }
 
   private void Series2_Unchecked (object sender, RoutedEventArgs e) {
     this.radChart.SeriesMappings.Remove (mapping2);
-    if (this.Series1.IsChecked.GetValueOrDefault () == false && this.Series1.IsChecked.HasValue == true)
+    if (this.Series1.IsChecked == false)
       this.radChart.ItemsSource = "";
     this.radChart.Rebind ();
   }
