@@ -19,7 +19,7 @@ public partial class MainWindow : Window {
   /// Same rule as the Series 2 handler: the data is loaded only if Series 2 is not already
   /// supplying it.
   /// </summary>
-  private void CheckBox_Checked (object sender, RoutedEventArgs e) {
+  private void Series1_Checked (object sender, RoutedEventArgs e) {
     if (this.Series2.IsChecked == false) {
       this.radChart.ItemsSource = TradeData.GetWeeklyData ("MSFT");
     }
@@ -36,7 +36,7 @@ public partial class MainWindow : Window {
     this.radChart.Rebind ();
   }
 
-  private void CheckBox_Checked_1 (object sender, RoutedEventArgs e) {
+  private void Series2_Checked (object sender, RoutedEventArgs e) {
     if (this.Series1.IsChecked == false) {
       this.radChart.ItemsSource = TradeData.GetWeeklyData ("MSFT");
     }

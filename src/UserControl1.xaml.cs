@@ -22,7 +22,7 @@ public partial class UserControl1 : UserControl {
   /// Runs when Series 1 is ticked; the data is loaded only when Series 2 is explicitly unchecked,
   /// since otherwise the chart already holds it from Series 2.
   /// </summary>
-  private void CheckBox_Checked (object sender, RoutedEventArgs e) {
+  private void Series1_Checked (object sender, RoutedEventArgs e) {
     if (this.Series2.IsChecked == false) {
       this.radChart.ItemsSource = TradeData.GetWeeklyData ("MSFT");
     }
@@ -40,7 +40,7 @@ public partial class UserControl1 : UserControl {
     this.radChart.Rebind ();
   }
 
-  private void CheckBox_Checked_1 (object sender, RoutedEventArgs e) {
+  private void Series2_Checked (object sender, RoutedEventArgs e) {
     if (this.Series1.IsChecked == false) {
       this.radChart.ItemsSource = TradeData.GetWeeklyData ("MSFT");
     }
