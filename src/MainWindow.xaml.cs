@@ -28,10 +28,10 @@ public partial class MainWindow : Window {
     // so all windows share them.
     mapping1 = new Telerik.Windows.Controls.Charting.SeriesMapping ();
     mapping1.SeriesDefinition = new Telerik.Windows.Controls.Charting.LineSeriesDefinition ();
-    Telerik.Windows.Controls.Charting.ItemMapping closeItemMapping;
-    closeItemMapping = new Telerik.Windows.Controls.Charting.ItemMapping ();
-    closeItemMapping.FieldName = "High";
-    mapping1.ItemMappings.Add (closeItemMapping);
+    Telerik.Windows.Controls.Charting.ItemMapping highItemMapping;
+    highItemMapping = new Telerik.Windows.Controls.Charting.ItemMapping ();
+    highItemMapping.FieldName = "High";
+    mapping1.ItemMappings.Add (highItemMapping);
     this.radChart.SeriesMappings.Add (mapping1);
     this.radChart.Rebind ();
   }
@@ -43,10 +43,10 @@ public partial class MainWindow : Window {
 
     mapping2 = new Telerik.Windows.Controls.Charting.SeriesMapping ();
     mapping2.SeriesDefinition = new Telerik.Windows.Controls.Charting.BarSeriesDefinition ();
-    Telerik.Windows.Controls.Charting.ItemMapping closeItemMapping;
-    closeItemMapping = new Telerik.Windows.Controls.Charting.ItemMapping ();
-    closeItemMapping.FieldName = "Low";
-    mapping2.ItemMappings.Add (closeItemMapping);
+    Telerik.Windows.Controls.Charting.ItemMapping lowItemMapping;
+    lowItemMapping = new Telerik.Windows.Controls.Charting.ItemMapping ();
+    lowItemMapping.FieldName = "Low";
+    mapping2.ItemMappings.Add (lowItemMapping);
     this.radChart.SeriesMappings.Add (mapping2);
     this.radChart.Rebind ();
   }

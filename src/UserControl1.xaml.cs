@@ -31,10 +31,10 @@ public partial class UserControl1 : UserControl {
     // Series1_Unchecked can remove exactly that instance.
     mapping1 = new Telerik.Windows.Controls.Charting.SeriesMapping ();
     mapping1.SeriesDefinition = new Telerik.Windows.Controls.Charting.LineSeriesDefinition ();
-    Telerik.Windows.Controls.Charting.ItemMapping closeItemMapping;
-    closeItemMapping = new Telerik.Windows.Controls.Charting.ItemMapping ();
-    closeItemMapping.FieldName = "High";
-    mapping1.ItemMappings.Add (closeItemMapping);
+    Telerik.Windows.Controls.Charting.ItemMapping highItemMapping;
+    highItemMapping = new Telerik.Windows.Controls.Charting.ItemMapping ();
+    highItemMapping.FieldName = "High";
+    mapping1.ItemMappings.Add (highItemMapping);
     this.radChart.SeriesMappings.Add (mapping1);
     // Rebind is needed so the chart picks up the new mapping against the current ItemsSource.
     this.radChart.Rebind ();
@@ -47,10 +47,10 @@ public partial class UserControl1 : UserControl {
 
     mapping2 = new Telerik.Windows.Controls.Charting.SeriesMapping ();
     mapping2.SeriesDefinition = new Telerik.Windows.Controls.Charting.BarSeriesDefinition ();
-    Telerik.Windows.Controls.Charting.ItemMapping closeItemMapping;
-    closeItemMapping = new Telerik.Windows.Controls.Charting.ItemMapping ();
-    closeItemMapping.FieldName = "Low";
-    mapping2.ItemMappings.Add (closeItemMapping);
+    Telerik.Windows.Controls.Charting.ItemMapping lowItemMapping;
+    lowItemMapping = new Telerik.Windows.Controls.Charting.ItemMapping ();
+    lowItemMapping.FieldName = "Low";
+    mapping2.ItemMappings.Add (lowItemMapping);
     this.radChart.SeriesMappings.Add (mapping2);
     this.radChart.Rebind ();
   }
